@@ -1,0 +1,11 @@
+namespace VELTATIA.TRS.Viewer.Entity
+{
+    public enum ApplicationType
+    {
+        eCTD,
+        eCTD4,
+        EAEU,
+        eStar,
+        eCopy
+    }
+}

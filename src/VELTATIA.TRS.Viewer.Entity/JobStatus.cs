@@ -1,0 +1,9 @@
+namespace VELTATIA.TRS.Viewer.Entity
+{
+    public enum JobStatus
+    {
+        InProgress,
+        Completed,
+        Failed
+    }
+}

@@ -1,0 +1,8 @@
+namespace VELTATIA.TRS.Viewer.Entity
+{
+    public enum JobType
+    {
+        Caching,
+        Discovery
+    }
+}

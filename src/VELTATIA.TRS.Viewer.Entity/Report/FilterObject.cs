@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace VELTATIA.TRS.Viewer.Entity.Report
+{
+    [DataContract]
+    public class FilterObject
+    {
+    }
+}
